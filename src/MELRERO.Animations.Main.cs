@@ -2,10 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using MELRERO.Animations.ApplicationBusinessRules;
 using MELRERO.Animations.FrameworksAndDrivers.ArborExtension;
 

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using UnityEngine;
 using UniRx;
 using Arbor;
-using MELRERO.Animation.Domain;
 using MELRERO.Animations.ApplicationBusinessRules;
 using MELRERO.Animations.FrameworksAndDrivers.ArborExtension;
-using MELRERO.Times.Domain;
 using MELRERO.Characters.ApplicationBusinessRules;
 
 namespace MELRERO.Animations.Main

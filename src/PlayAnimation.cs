@@ -8,9 +8,6 @@ using Il2CppInterop.Runtime;
 using MELRERO.Animations.ApplicationBusinessRules;
 using MELRERO.Animations.FrameworksAndDrivers;
 using MELRERO.Animations.FrameworksAndDrivers.ArborExtension;
-using ST.Camera;
-using ST.Characters.ABRInterface;
-using ST.Times.ABRInterface;
 using UniRx;
 using UnityEngine;
 
