@@ -14,10 +14,7 @@ namespace Il2CppInterop.Common.Attributes
     {
         public CallerCountAttribute(int count)
         {
-            Count = count;
         }
-
-        public int Count { get; }
     }
 
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
@@ -102,6 +99,11 @@ namespace Il2CppInterop.Runtime
 
         private static IntPtr NewRecord(object record) => GCHandle.ToIntPtr(GCHandle.Alloc(record));
 
+        /// <summary>
+        /// An object's size, which is also the offset that the class's next new field gets.
+        /// </summary>
+        private static int SizeOf(ClassRecord record) => HeaderSize + record.Fields.Count * IntPtr.Size;
+
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaceName, string className)
         {
             lock (Lock)
@@ -122,7 +124,7 @@ namespace Il2CppInterop.Runtime
             {
                 if (!record.Fields.TryGetValue(fieldName, out IntPtr field))
                 {
-                    field = NewRecord((uint)(HeaderSize + record.Fields.Count * IntPtr.Size));
+                    field = NewRecord((uint)SizeOf(record));
                     record.Fields.Add(fieldName, field);
                 }
                 return field;
@@ -167,7 +169,7 @@ namespace Il2CppInterop.Runtime
             int size;
             lock (Lock)
             {
-                size = HeaderSize + record.Fields.Count * IntPtr.Size;
+                size = SizeOf(record);
             }
             return (IntPtr)NativeMemory.AllocZeroed((nuint)size);
         }
