@@ -1,14 +1,13 @@
 using Arbor;
 using MELRERO.Animations.ApplicationBusinessRules;
 using MELRERO.Animations.FrameworksAndDrivers.ArborExtension;
-using FlexibleAnimation = MELRERO.Animations.FrameworksAndDrivers.ArborExtension.FlexibleAnimateInformation;
 
 namespace MELRERO.Animations.Main
 {
     public class PlayLoopAnimation : StateBehaviour
     {
         // メンバ変数
-        public FlexibleAnimation _flexibleAnimateInformation;
+        public FlexibleAnimateInformation _flexibleAnimateInformation;
 
         // アニメーションのループを設定するか
         public bool UseInfiniteRoop;
