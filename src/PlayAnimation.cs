@@ -133,8 +133,8 @@ public class PlayAnimation : StateBehaviour
         get
         {
             // Reads the raw reference stored at the field's native offset inside this object.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flexibleAnimateInformation));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flexibleAnimateInformation);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             FlexibleAnimateInformation result;
             // A zero pointer means the native field is unset, and the getter then returns null
             // instead of a wrapper.
@@ -146,8 +146,7 @@ public class PlayAnimation : StateBehaviour
             }
             else
             {
-                FlexibleAnimateInformation flexibleAnimateInformation = null;
-                result = flexibleAnimateInformation;
+                result = null;
             }
             return result;
         }
@@ -157,7 +156,7 @@ public class PlayAnimation : StateBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector tracks the new
             // reference; a plain pointer write would bypass it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flexibleAnimateInformation)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flexibleAnimateInformation), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -165,8 +164,8 @@ public class PlayAnimation : StateBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationUseCase));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationUseCase);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             IAnimationUseCase result;
             if (intPtr2 != default(IntPtr))
             {
@@ -174,8 +173,7 @@ public class PlayAnimation : StateBehaviour
             }
             else
             {
-                IAnimationUseCase iAnimationUseCase = null;
-                result = iAnimationUseCase;
+                result = null;
             }
             return result;
         }
@@ -183,7 +181,7 @@ public class PlayAnimation : StateBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationUseCase)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationUseCase), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -191,8 +189,8 @@ public class PlayAnimation : StateBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endAnimationTransition));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endAnimationTransition);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             StateLink result;
             if (intPtr2 != default(IntPtr))
             {
@@ -200,8 +198,7 @@ public class PlayAnimation : StateBehaviour
             }
             else
             {
-                StateLink stateLink = null;
-                result = stateLink;
+                result = null;
             }
             return result;
         }
@@ -209,7 +206,7 @@ public class PlayAnimation : StateBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endAnimationTransition)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endAnimationTransition), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -217,8 +214,8 @@ public class PlayAnimation : StateBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationObservableOutput));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationObservableOutput);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             OutputSlotObservable result;
             if (intPtr2 != default(IntPtr))
             {
@@ -226,8 +223,7 @@ public class PlayAnimation : StateBehaviour
             }
             else
             {
-                OutputSlotObservable outputSlotObservable = null;
-                result = outputSlotObservable;
+                result = null;
             }
             return result;
         }
@@ -235,7 +231,7 @@ public class PlayAnimation : StateBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationObservableOutput)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationObservableOutput), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -243,8 +239,8 @@ public class PlayAnimation : StateBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationObservable));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationObservable);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             ISubject<float> result;
             if (intPtr2 != default(IntPtr))
             {
@@ -252,8 +248,7 @@ public class PlayAnimation : StateBehaviour
             }
             else
             {
-                ISubject<float> subject = null;
-                result = subject;
+                result = null;
             }
             return result;
         }
@@ -261,7 +256,7 @@ public class PlayAnimation : StateBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationObservable)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationObservable), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -272,8 +267,8 @@ public class PlayAnimation : StateBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overDrive));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overDrive);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             FlexibleFloat result;
             if (intPtr2 != default(IntPtr))
             {
@@ -281,8 +276,7 @@ public class PlayAnimation : StateBehaviour
             }
             else
             {
-                FlexibleFloat flexibleFloat = null;
-                result = flexibleFloat;
+                result = null;
             }
             return result;
         }
@@ -290,7 +284,7 @@ public class PlayAnimation : StateBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overDrive)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overDrive), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

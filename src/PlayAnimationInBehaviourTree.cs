@@ -22,7 +22,7 @@ namespace MELRERO.Animations.Main
                 // The field offset is looked up on each access and added to this object's native
                 // address; the NotNull conversion throws if this wrapper has no native object.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayAnimationInBehaviourTree.NativeFieldInfoPtr__flexibleAnimateInformation);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 FlexibleAnimateInformation result;
                 // A zero pointer means the native field is empty and is returned as null.
                 if (intPtr2 == IntPtr.Zero)
@@ -42,7 +42,7 @@ namespace MELRERO.Animations.Main
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the collector's write barrier so the native garbage
                 // collector sees the new reference; a plain pointer write would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayAnimationInBehaviourTree.NativeFieldInfoPtr__flexibleAnimateInformation))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayAnimationInBehaviourTree.NativeFieldInfoPtr__flexibleAnimateInformation), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -51,7 +51,7 @@ namespace MELRERO.Animations.Main
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayAnimationInBehaviourTree.NativeFieldInfoPtr__animationUseCase);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 IAnimationUseCase result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -66,7 +66,7 @@ namespace MELRERO.Animations.Main
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayAnimationInBehaviourTree.NativeFieldInfoPtr__animationUseCase))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayAnimationInBehaviourTree.NativeFieldInfoPtr__animationUseCase), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -127,11 +127,11 @@ namespace MELRERO.Animations.Main
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 902375, XrefRangeEnd = 902381, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void OnStart()
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
             // The method is resolved on the runtime object, so a native override runs instead of
             // this class's entry.
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayAnimationInBehaviourTree.NativeMethodInfoPtr_OnStart_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayAnimationInBehaviourTree.NativeMethodInfoPtr_OnStart_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
             // Native exceptions come back through this pointer and are only thrown here; the check
             // has to follow the invoke or failures are lost.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -141,9 +141,9 @@ namespace MELRERO.Animations.Main
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 902381, XrefRangeEnd = 902394, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void OnExecute()
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayAnimationInBehaviourTree.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayAnimationInBehaviourTree.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -151,9 +151,9 @@ namespace MELRERO.Animations.Main
         [CachedScanResults(RefRangeStart = 5179, RefRangeEnd = 16597, XrefRangeStart = 5179, XrefRangeEnd = 16597, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void OnEnd()
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayAnimationInBehaviourTree.NativeMethodInfoPtr_OnEnd_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayAnimationInBehaviourTree.NativeMethodInfoPtr_OnEnd_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -162,7 +162,7 @@ namespace MELRERO.Animations.Main
         public unsafe PlayAnimationInBehaviourTree() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayAnimationInBehaviourTree>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(PlayAnimationInBehaviourTree.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PlayAnimationInBehaviourTree.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
